@@ -9,7 +9,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// on at runtime.
     /// </summary>
     [UnityEngine.Scripting.Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// Every stub references the operator declared on UnityEngine.Object, since the locals are
