@@ -50,5 +50,11 @@ namespace Tests
 			Assert.NotEmpty(methods);
 			Assert.All(methods, method => Assert.True(method.IsDefined(typeof(PreserveAttribute)), method.Name));
 		}
+
+		[Fact]
+		public void BuildJoinsTheStubsOfAllFiveParts()
+		{
+			Assert.Equal(287, Preserved.Count);
+		}
 	}
 }
