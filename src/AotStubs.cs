@@ -19,19 +19,19 @@ namespace Unity.VisualScripting.Generated.Aot
 				// Both locals are declared as UnityEngine.Object, so the operator chosen below is
 				// the one on UnityEngine.Object whatever type the method name mentions. Every stub
 				// in this class therefore pins the same three operators under different names.
-				UnityEngine.Object u1 = null, u2 = null;
+				UnityEngine.Object left = null, right = null;
 				// The result is discarded. The comparison is written out so the inequality
 				// operator is compiled in, not to compute anything.
-				var u3 = u1 != u2;
+				var result = left != right;
 				// Constructing the closed generic type with two object arguments and a bool result
 				// makes the ahead-of-time build emit that exact instantiation. Visual scripts
 				// cannot create a new instantiation at run time.
-				var f1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 				// Names the typed overload that takes a target and both operands.
-				f1.Invoke(null, u1, u2);
+				invoker.Invoke(null, left, right);
 				// A single argument cannot match the typed overload, so this names a second Invoke
 				// overload and keeps it compiled as well.
-				f1.Invoke(null);
+				invoker.Invoke(null);
 			}
 		}
 		/// <summary>
@@ -44,15 +44,15 @@ namespace Unity.VisualScripting.Generated.Aot
 			{
 				// Declared as UnityEngine.Object so the cast binds to the bool conversion defined
 				// on UnityEngine.Object, which reports destroyed objects as false.
-				UnityEngine.Object u1 = null;
+				UnityEngine.Object operand = null;
 				// The value is discarded. The explicit cast only forces the implicit conversion
 				// operator into the build.
-				var u2 = (bool)u1;
+				var result = (bool)operand;
 				// One operand and a bool result, matching the conversion's signature. A different
 				// argument count would preserve a different instantiation.
-				var f1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-				f1.Invoke(null, u1);
-				f1.Invoke(null);
+				var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+				invoker.Invoke(null, operand);
+				invoker.Invoke(null);
 			}
 		}
 
@@ -64,11 +64,11 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UIElements_StyleSheet_op_Equality()
 		{
 			{
-				UnityEngine.Object u1 = null, u2 = null;
-				var u3 = u1 == u2;
-				var f1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-				f1.Invoke(null, u1, u2);
-				f1.Invoke(null);
+				UnityEngine.Object left = null, right = null;
+				var result = left == right;
+				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+				invoker.Invoke(null, left, right);
+				invoker.Invoke(null);
 			}
 		}
 
@@ -79,11 +79,11 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UIElements_StyleSheet_op_Inequality()
 		{
 			{
-				UnityEngine.Object u1 = null, u2 = null;
-				var u3 = u1 != u2;
-				var f1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-				f1.Invoke(null, u1, u2);
-				f1.Invoke(null);
+				UnityEngine.Object left = null, right = null;
+				var result = left != right;
+				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+				invoker.Invoke(null, left, right);
+				invoker.Invoke(null);
 			}
 		}
 
@@ -91,11 +91,11 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UIElements_ThemeStyleSheet_op_Implicit()
 		{
 			{
-				UnityEngine.Object u1 = null;
-				var u2 = (bool)u1;
-				var f1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-				f1.Invoke(null, u1);
-				f1.Invoke(null);
+				UnityEngine.Object operand = null;
+				var result = (bool)operand;
+				var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+				invoker.Invoke(null, operand);
+				invoker.Invoke(null);
 			}
 		}
 
@@ -103,11 +103,11 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UIElements_ThemeStyleSheet_op_Equality()
 		{
 			{
-				UnityEngine.Object u1 = null, u2 = null;
-				var u3 = u1 == u2;
-				var f1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-				f1.Invoke(null, u1, u2);
-				f1.Invoke(null);
+				UnityEngine.Object left = null, right = null;
+				var result = left == right;
+				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+				invoker.Invoke(null, left, right);
+				invoker.Invoke(null);
 			}
 		}
 
@@ -115,22 +115,22 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UIElements_ThemeStyleSheet_op_Inequality()
 		{
 			{
-				UnityEngine.Object u1 = null, u2 = null;
-				var u3 = u1 != u2;
-				var f1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-				f1.Invoke(null, u1, u2);
-				f1.Invoke(null);
+				UnityEngine.Object left = null, right = null;
+				var result = left != right;
+				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+				invoker.Invoke(null, left, right);
+				invoker.Invoke(null);
 			}
 		}
 		[Preserve]
 		public static void UnityEngine_UIElements_PanelTextSettings_op_Implicit()
 		{
 			{
-				UnityEngine.Object u1 = null;
-				var u2 = (bool)u1;
-				var f1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-				f1.Invoke(null, u1);
-				f1.Invoke(null);
+				UnityEngine.Object operand = null;
+				var result = (bool)operand;
+				var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+				invoker.Invoke(null, operand);
+				invoker.Invoke(null);
 			}
 		}
 
@@ -138,11 +138,11 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UIElements_PanelTextSettings_op_Equality()
 		{
 			{
-				UnityEngine.Object u1 = null, u2 = null;
-				var u3 = u1 == u2;
-				var f1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-				f1.Invoke(null, u1, u2);
-				f1.Invoke(null);
+				UnityEngine.Object left = null, right = null;
+				var result = left == right;
+				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+				invoker.Invoke(null, left, right);
+				invoker.Invoke(null);
 			}
 		}
 
@@ -150,22 +150,22 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UIElements_PanelTextSettings_op_Inequality()
 		{
 			{
-				UnityEngine.Object u1 = null, u2 = null;
-				var u3 = u1 != u2;
-				var f1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-				f1.Invoke(null, u1, u2);
-				f1.Invoke(null);
+				UnityEngine.Object left = null, right = null;
+				var result = left != right;
+				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+				invoker.Invoke(null, left, right);
+				invoker.Invoke(null);
 			}
 		}
 		[Preserve]
 		public static void UnityEngine_UIElements_VisualTreeAsset_op_Implicit()
 		{
 			{
-				UnityEngine.Object u1 = null;
-				var u2 = (bool)u1;
-				var f1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-				f1.Invoke(null, u1);
-				f1.Invoke(null);
+				UnityEngine.Object operand = null;
+				var result = (bool)operand;
+				var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+				invoker.Invoke(null, operand);
+				invoker.Invoke(null);
 			}
 		}
 
@@ -173,11 +173,11 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UIElements_VisualTreeAsset_op_Equality()
 		{
 			{
-				UnityEngine.Object u1 = null, u2 = null;
-				var u3 = u1 == u2;
-				var f1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-				f1.Invoke(null, u1, u2);
-				f1.Invoke(null);
+				UnityEngine.Object left = null, right = null;
+				var result = left == right;
+				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+				invoker.Invoke(null, left, right);
+				invoker.Invoke(null);
 			}
 		}
 
@@ -185,22 +185,22 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UIElements_VisualTreeAsset_op_Inequality()
 		{
 			{
-				UnityEngine.Object u1 = null, u2 = null;
-				var u3 = u1 != u2;
-				var f1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-				f1.Invoke(null, u1, u2);
-				f1.Invoke(null);
+				UnityEngine.Object left = null, right = null;
+				var result = left != right;
+				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+				invoker.Invoke(null, left, right);
+				invoker.Invoke(null);
 			}
 		}
 		[Preserve]
 		public static void UnityEngine_WheelCollider_op_Implicit()
 		{
 			{
-				UnityEngine.Object u1 = null;
-				var u2 = (bool)u1;
-				var f1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-				f1.Invoke(null, u1);
-				f1.Invoke(null);
+				UnityEngine.Object operand = null;
+				var result = (bool)operand;
+				var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+				invoker.Invoke(null, operand);
+				invoker.Invoke(null);
 			}
 		}
 
@@ -208,11 +208,11 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_WheelCollider_op_Equality()
 		{
 			{
-				UnityEngine.Object u1 = null, u2 = null;
-				var u3 = u1 == u2;
-				var f1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-				f1.Invoke(null, u1, u2);
-				f1.Invoke(null);
+				UnityEngine.Object left = null, right = null;
+				var result = left == right;
+				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+				invoker.Invoke(null, left, right);
+				invoker.Invoke(null);
 			}
 		}
 
@@ -220,22 +220,22 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_WheelCollider_op_Inequality()
 		{
 			{
-				UnityEngine.Object u1 = null, u2 = null;
-				var u3 = u1 != u2;
-				var f1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-				f1.Invoke(null, u1, u2);
-				f1.Invoke(null);
+				UnityEngine.Object left = null, right = null;
+				var result = left != right;
+				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+				invoker.Invoke(null, left, right);
+				invoker.Invoke(null);
 			}
 		}
 		[Preserve]
 		public static void UnityEngine_Video_VideoClip_op_Implicit()
 		{
 			{
-				UnityEngine.Object u1 = null;
-				var u2 = (bool)u1;
-				var f1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-				f1.Invoke(null, u1);
-				f1.Invoke(null);
+				UnityEngine.Object operand = null;
+				var result = (bool)operand;
+				var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+				invoker.Invoke(null, operand);
+				invoker.Invoke(null);
 			}
 		}
 
@@ -243,11 +243,11 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_Video_VideoClip_op_Equality()
 		{
 			{
-				UnityEngine.Object u1 = null, u2 = null;
-				var u3 = u1 == u2;
-				var f1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-				f1.Invoke(null, u1, u2);
-				f1.Invoke(null);
+				UnityEngine.Object left = null, right = null;
+				var result = left == right;
+				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+				invoker.Invoke(null, left, right);
+				invoker.Invoke(null);
 			}
 		}
 
@@ -255,11 +255,11 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_Video_VideoClip_op_Inequality()
 		{
 			{
-				UnityEngine.Object u1 = null, u2 = null;
-				var u3 = u1 != u2;
-				var f1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-				f1.Invoke(null, u1, u2);
-				f1.Invoke(null);
+				UnityEngine.Object left = null, right = null;
+				var result = left != right;
+				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+				invoker.Invoke(null, left, right);
+				invoker.Invoke(null);
 			}
 		}
 
@@ -267,11 +267,11 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_Video_VideoPlayer_op_Implicit()
 		{
 			{
-				UnityEngine.Object u1 = null;
-				var u2 = (bool)u1;
-				var f1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-				f1.Invoke(null, u1);
-				f1.Invoke(null);
+				UnityEngine.Object operand = null;
+				var result = (bool)operand;
+				var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+				invoker.Invoke(null, operand);
+				invoker.Invoke(null);
 			}
 		}
 
@@ -279,11 +279,11 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_Video_VideoPlayer_op_Equality()
 		{
 			{
-				UnityEngine.Object u1 = null, u2 = null;
-				var u3 = u1 == u2;
-				var f1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-				f1.Invoke(null, u1, u2);
-				f1.Invoke(null);
+				UnityEngine.Object left = null, right = null;
+				var result = left == right;
+				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+				invoker.Invoke(null, left, right);
+				invoker.Invoke(null);
 			}
 		}
 
@@ -291,22 +291,22 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_Video_VideoPlayer_op_Inequality()
 		{
 			{
-				UnityEngine.Object u1 = null, u2 = null;
-				var u3 = u1 != u2;
-				var f1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-				f1.Invoke(null, u1, u2);
-				f1.Invoke(null);
+				UnityEngine.Object left = null, right = null;
+				var result = left != right;
+				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+				invoker.Invoke(null, left, right);
+				invoker.Invoke(null);
 			}
 		}
 		[Preserve]
 		public static void UnityEngine_WindZone_op_Implicit()
 		{
 			{
-				UnityEngine.Object u1 = null;
-				var u2 = (bool)u1;
-				var f1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-				f1.Invoke(null, u1);
-				f1.Invoke(null);
+				UnityEngine.Object operand = null;
+				var result = (bool)operand;
+				var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+				invoker.Invoke(null, operand);
+				invoker.Invoke(null);
 			}
 		}
 
@@ -314,11 +314,11 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_WindZone_op_Equality()
 		{
 			{
-				UnityEngine.Object u1 = null, u2 = null;
-				var u3 = u1 == u2;
-				var f1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-				f1.Invoke(null, u1, u2);
-				f1.Invoke(null);
+				UnityEngine.Object left = null, right = null;
+				var result = left == right;
+				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+				invoker.Invoke(null, left, right);
+				invoker.Invoke(null);
 			}
 		}
 
@@ -326,11 +326,11 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_WindZone_op_Inequality()
 		{
 			{
-				UnityEngine.Object u1 = null, u2 = null;
-				var u3 = u1 != u2;
-				var f1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-				f1.Invoke(null, u1, u2);
-				f1.Invoke(null);
+				UnityEngine.Object left = null, right = null;
+				var result = left != right;
+				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+				invoker.Invoke(null, left, right);
+				invoker.Invoke(null);
 			}
 		}
 		/// <summary>
@@ -342,11 +342,11 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void Food_op_Implicit()
 		{
 			{
-				UnityEngine.Object u1 = null;
-				var u2 = (bool)u1;
-				var f1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-				f1.Invoke(null, u1);
-				f1.Invoke(null);
+				UnityEngine.Object operand = null;
+				var result = (bool)operand;
+				var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+				invoker.Invoke(null, operand);
+				invoker.Invoke(null);
 			}
 		}
 
@@ -354,11 +354,11 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void Food_op_Equality()
 		{
 			{
-				UnityEngine.Object u1 = null, u2 = null;
-				var u3 = u1 == u2;
-				var f1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-				f1.Invoke(null, u1, u2);
-				f1.Invoke(null);
+				UnityEngine.Object left = null, right = null;
+				var result = left == right;
+				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+				invoker.Invoke(null, left, right);
+				invoker.Invoke(null);
 			}
 		}
 
@@ -366,22 +366,22 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void Food_op_Inequality()
 		{
 			{
-				UnityEngine.Object u1 = null, u2 = null;
-				var u3 = u1 != u2;
-				var f1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-				f1.Invoke(null, u1, u2);
-				f1.Invoke(null);
+				UnityEngine.Object left = null, right = null;
+				var result = left != right;
+				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+				invoker.Invoke(null, left, right);
+				invoker.Invoke(null);
 			}
 		}
 		[Preserve]
 		public static void MainMenu_op_Implicit()
 		{
 			{
-				UnityEngine.Object u1 = null;
-				var u2 = (bool)u1;
-				var f1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-				f1.Invoke(null, u1);
-				f1.Invoke(null);
+				UnityEngine.Object operand = null;
+				var result = (bool)operand;
+				var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+				invoker.Invoke(null, operand);
+				invoker.Invoke(null);
 			}
 		}
 
@@ -389,11 +389,11 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void MainMenu_op_Equality()
 		{
 			{
-				UnityEngine.Object u1 = null, u2 = null;
-				var u3 = u1 == u2;
-				var f1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-				f1.Invoke(null, u1, u2);
-				f1.Invoke(null);
+				UnityEngine.Object left = null, right = null;
+				var result = left == right;
+				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+				invoker.Invoke(null, left, right);
+				invoker.Invoke(null);
 			}
 		}
 
@@ -401,22 +401,22 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void MainMenu_op_Inequality()
 		{
 			{
-				UnityEngine.Object u1 = null, u2 = null;
-				var u3 = u1 != u2;
-				var f1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-				f1.Invoke(null, u1, u2);
-				f1.Invoke(null);
+				UnityEngine.Object left = null, right = null;
+				var result = left != right;
+				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+				invoker.Invoke(null, left, right);
+				invoker.Invoke(null);
 			}
 		}
 		[Preserve]
 		public static void Snake_op_Implicit()
 		{
 			{
-				UnityEngine.Object u1 = null;
-				var u2 = (bool)u1;
-				var f1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-				f1.Invoke(null, u1);
-				f1.Invoke(null);
+				UnityEngine.Object operand = null;
+				var result = (bool)operand;
+				var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+				invoker.Invoke(null, operand);
+				invoker.Invoke(null);
 			}
 		}
 
@@ -424,11 +424,11 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void Snake_op_Equality()
 		{
 			{
-				UnityEngine.Object u1 = null, u2 = null;
-				var u3 = u1 == u2;
-				var f1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-				f1.Invoke(null, u1, u2);
-				f1.Invoke(null);
+				UnityEngine.Object left = null, right = null;
+				var result = left == right;
+				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+				invoker.Invoke(null, left, right);
+				invoker.Invoke(null);
 			}
 		}
 
@@ -436,11 +436,11 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void Snake_op_Inequality()
 		{
 			{
-				UnityEngine.Object u1 = null, u2 = null;
-				var u3 = u1 != u2;
-				var f1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-				f1.Invoke(null, u1, u2);
-				f1.Invoke(null);
+				UnityEngine.Object left = null, right = null;
+				var result = left != right;
+				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+				invoker.Invoke(null, left, right);
+				invoker.Invoke(null);
 			}
 		}
 		/// <summary>
@@ -451,11 +451,11 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void ChatController_op_Implicit()
 		{
 			{
-				UnityEngine.Object u1 = null;
-				var u2 = (bool)u1;
-				var f1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-				f1.Invoke(null, u1);
-				f1.Invoke(null);
+				UnityEngine.Object operand = null;
+				var result = (bool)operand;
+				var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+				invoker.Invoke(null, operand);
+				invoker.Invoke(null);
 			}
 		}
 
@@ -463,11 +463,11 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void ChatController_op_Equality()
 		{
 			{
-				UnityEngine.Object u1 = null, u2 = null;
-				var u3 = u1 == u2;
-				var f1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-				f1.Invoke(null, u1, u2);
-				f1.Invoke(null);
+				UnityEngine.Object left = null, right = null;
+				var result = left == right;
+				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+				invoker.Invoke(null, left, right);
+				invoker.Invoke(null);
 			}
 		}
 
@@ -475,22 +475,22 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void ChatController_op_Inequality()
 		{
 			{
-				UnityEngine.Object u1 = null, u2 = null;
-				var u3 = u1 != u2;
-				var f1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-				f1.Invoke(null, u1, u2);
-				f1.Invoke(null);
+				UnityEngine.Object left = null, right = null;
+				var result = left != right;
+				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+				invoker.Invoke(null, left, right);
+				invoker.Invoke(null);
 			}
 		}
 		[Preserve]
 		public static void DropdownSample_op_Implicit()
 		{
 			{
-				UnityEngine.Object u1 = null;
-				var u2 = (bool)u1;
-				var f1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-				f1.Invoke(null, u1);
-				f1.Invoke(null);
+				UnityEngine.Object operand = null;
+				var result = (bool)operand;
+				var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+				invoker.Invoke(null, operand);
+				invoker.Invoke(null);
 			}
 		}
 
@@ -498,11 +498,11 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void DropdownSample_op_Equality()
 		{
 			{
-				UnityEngine.Object u1 = null, u2 = null;
-				var u3 = u1 == u2;
-				var f1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-				f1.Invoke(null, u1, u2);
-				f1.Invoke(null);
+				UnityEngine.Object left = null, right = null;
+				var result = left == right;
+				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+				invoker.Invoke(null, left, right);
+				invoker.Invoke(null);
 			}
 		}
 
@@ -510,22 +510,22 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void DropdownSample_op_Inequality()
 		{
 			{
-				UnityEngine.Object u1 = null, u2 = null;
-				var u3 = u1 != u2;
-				var f1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-				f1.Invoke(null, u1, u2);
-				f1.Invoke(null);
+				UnityEngine.Object left = null, right = null;
+				var result = left != right;
+				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+				invoker.Invoke(null, left, right);
+				invoker.Invoke(null);
 			}
 		}
 		[Preserve]
 		public static void EnvMapAnimator_op_Implicit()
 		{
 			{
-				UnityEngine.Object u1 = null;
-				var u2 = (bool)u1;
-				var f1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-				f1.Invoke(null, u1);
-				f1.Invoke(null);
+				UnityEngine.Object operand = null;
+				var result = (bool)operand;
+				var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+				invoker.Invoke(null, operand);
+				invoker.Invoke(null);
 			}
 		}
 
@@ -533,11 +533,11 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void EnvMapAnimator_op_Equality()
 		{
 			{
-				UnityEngine.Object u1 = null, u2 = null;
-				var u3 = u1 == u2;
-				var f1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-				f1.Invoke(null, u1, u2);
-				f1.Invoke(null);
+				UnityEngine.Object left = null, right = null;
+				var result = left == right;
+				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+				invoker.Invoke(null, left, right);
+				invoker.Invoke(null);
 			}
 		}
 
@@ -545,22 +545,22 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void EnvMapAnimator_op_Inequality()
 		{
 			{
-				UnityEngine.Object u1 = null, u2 = null;
-				var u3 = u1 != u2;
-				var f1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-				f1.Invoke(null, u1, u2);
-				f1.Invoke(null);
+				UnityEngine.Object left = null, right = null;
+				var result = left != right;
+				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+				invoker.Invoke(null, left, right);
+				invoker.Invoke(null);
 			}
 		}
 		[Preserve]
 		public static void TMPro_TMP_DigitValidator_op_Implicit()
 		{
 			{
-				UnityEngine.Object u1 = null;
-				var u2 = (bool)u1;
-				var f1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-				f1.Invoke(null, u1);
-				f1.Invoke(null);
+				UnityEngine.Object operand = null;
+				var result = (bool)operand;
+				var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+				invoker.Invoke(null, operand);
+				invoker.Invoke(null);
 			}
 		}
 
@@ -568,11 +568,11 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void TMPro_TMP_DigitValidator_op_Equality()
 		{
 			{
-				UnityEngine.Object u1 = null, u2 = null;
-				var u3 = u1 == u2;
-				var f1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-				f1.Invoke(null, u1, u2);
-				f1.Invoke(null);
+				UnityEngine.Object left = null, right = null;
+				var result = left == right;
+				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+				invoker.Invoke(null, left, right);
+				invoker.Invoke(null);
 			}
 		}
 
@@ -580,11 +580,11 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void TMPro_TMP_DigitValidator_op_Inequality()
 		{
 			{
-				UnityEngine.Object u1 = null, u2 = null;
-				var u3 = u1 != u2;
-				var f1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-				f1.Invoke(null, u1, u2);
-				f1.Invoke(null);
+				UnityEngine.Object left = null, right = null;
+				var result = left != right;
+				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+				invoker.Invoke(null, left, right);
+				invoker.Invoke(null);
 			}
 		}
 
@@ -592,11 +592,11 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void TMPro_TMP_PhoneNumberValidator_op_Implicit()
 		{
 			{
-				UnityEngine.Object u1 = null;
-				var u2 = (bool)u1;
-				var f1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-				f1.Invoke(null, u1);
-				f1.Invoke(null);
+				UnityEngine.Object operand = null;
+				var result = (bool)operand;
+				var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+				invoker.Invoke(null, operand);
+				invoker.Invoke(null);
 			}
 		}
 
@@ -604,11 +604,11 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void TMPro_TMP_PhoneNumberValidator_op_Equality()
 		{
 			{
-				UnityEngine.Object u1 = null, u2 = null;
-				var u3 = u1 == u2;
-				var f1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-				f1.Invoke(null, u1, u2);
-				f1.Invoke(null);
+				UnityEngine.Object left = null, right = null;
+				var result = left == right;
+				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+				invoker.Invoke(null, left, right);
+				invoker.Invoke(null);
 			}
 		}
 
@@ -616,22 +616,22 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void TMPro_TMP_PhoneNumberValidator_op_Inequality()
 		{
 			{
-				UnityEngine.Object u1 = null, u2 = null;
-				var u3 = u1 != u2;
-				var f1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-				f1.Invoke(null, u1, u2);
-				f1.Invoke(null);
+				UnityEngine.Object left = null, right = null;
+				var result = left != right;
+				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+				invoker.Invoke(null, left, right);
+				invoker.Invoke(null);
 			}
 		}
 		[Preserve]
 		public static void TMPro_TMP_TextEventHandler_op_Implicit()
 		{
 			{
-				UnityEngine.Object u1 = null;
-				var u2 = (bool)u1;
-				var f1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-				f1.Invoke(null, u1);
-				f1.Invoke(null);
+				UnityEngine.Object operand = null;
+				var result = (bool)operand;
+				var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+				invoker.Invoke(null, operand);
+				invoker.Invoke(null);
 			}
 		}
 
@@ -639,11 +639,11 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void TMPro_TMP_TextEventHandler_op_Equality()
 		{
 			{
-				UnityEngine.Object u1 = null, u2 = null;
-				var u3 = u1 == u2;
-				var f1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-				f1.Invoke(null, u1, u2);
-				f1.Invoke(null);
+				UnityEngine.Object left = null, right = null;
+				var result = left == right;
+				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+				invoker.Invoke(null, left, right);
+				invoker.Invoke(null);
 			}
 		}
 
@@ -651,11 +651,11 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void TMPro_TMP_TextEventHandler_op_Inequality()
 		{
 			{
-				UnityEngine.Object u1 = null, u2 = null;
-				var u3 = u1 != u2;
-				var f1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-				f1.Invoke(null, u1, u2);
-				f1.Invoke(null);
+				UnityEngine.Object left = null, right = null;
+				var result = left != right;
+				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+				invoker.Invoke(null, left, right);
+				invoker.Invoke(null);
 			}
 		}
 
@@ -663,11 +663,11 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void TMPro_Examples_Benchmark01_op_Implicit()
 		{
 			{
-				UnityEngine.Object u1 = null;
-				var u2 = (bool)u1;
-				var f1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-				f1.Invoke(null, u1);
-				f1.Invoke(null);
+				UnityEngine.Object operand = null;
+				var result = (bool)operand;
+				var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+				invoker.Invoke(null, operand);
+				invoker.Invoke(null);
 			}
 		}
 
@@ -675,11 +675,11 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void TMPro_Examples_Benchmark01_op_Equality()
 		{
 			{
-				UnityEngine.Object u1 = null, u2 = null;
-				var u3 = u1 == u2;
-				var f1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-				f1.Invoke(null, u1, u2);
-				f1.Invoke(null);
+				UnityEngine.Object left = null, right = null;
+				var result = left == right;
+				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+				invoker.Invoke(null, left, right);
+				invoker.Invoke(null);
 			}
 		}
 
@@ -687,11 +687,11 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void TMPro_Examples_Benchmark01_op_Inequality()
 		{
 			{
-				UnityEngine.Object u1 = null, u2 = null;
-				var u3 = u1 != u2;
-				var f1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-				f1.Invoke(null, u1, u2);
-				f1.Invoke(null);
+				UnityEngine.Object left = null, right = null;
+				var result = left != right;
+				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+				invoker.Invoke(null, left, right);
+				invoker.Invoke(null);
 			}
 		}
 
@@ -699,11 +699,11 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void TMPro_Examples_Benchmark01_UGUI_op_Implicit()
 		{
 			{
-				UnityEngine.Object u1 = null;
-				var u2 = (bool)u1;
-				var f1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-				f1.Invoke(null, u1);
-				f1.Invoke(null);
+				UnityEngine.Object operand = null;
+				var result = (bool)operand;
+				var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+				invoker.Invoke(null, operand);
+				invoker.Invoke(null);
 			}
 		}
 
@@ -711,11 +711,11 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void TMPro_Examples_Benchmark01_UGUI_op_Equality()
 		{
 			{
-				UnityEngine.Object u1 = null, u2 = null;
-				var u3 = u1 == u2;
-				var f1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-				f1.Invoke(null, u1, u2);
-				f1.Invoke(null);
+				UnityEngine.Object left = null, right = null;
+				var result = left == right;
+				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+				invoker.Invoke(null, left, right);
+				invoker.Invoke(null);
 			}
 		}
 
@@ -723,11 +723,11 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void TMPro_Examples_Benchmark01_UGUI_op_Inequality()
 		{
 			{
-				UnityEngine.Object u1 = null, u2 = null;
-				var u3 = u1 != u2;
-				var f1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-				f1.Invoke(null, u1, u2);
-				f1.Invoke(null);
+				UnityEngine.Object left = null, right = null;
+				var result = left != right;
+				var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+				invoker.Invoke(null, left, right);
+				invoker.Invoke(null);
 			}
 		}
 	}
