@@ -70,7 +70,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		[UnityEngine.Scripting.Preserve]
 		public static void TMPro_TMP_SpriteAnimator_op_Implicit()
 		{
-			TMPro.TMP_SpriteAnimator arg_target = default(TMPro.TMP_SpriteAnimator);
+			TMPro.TMP_SpriteAnimator operand = default(TMPro.TMP_SpriteAnimator);
 			// Existence checks take one operand, so this invoker has one Object argument and a
 			// Boolean result. It matches UnityEngine.Object's implicit bool conversion.
 			StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
@@ -78,10 +78,10 @@ namespace Unity.VisualScripting.Generated.Aot
 				// The cast calls UnityEngine.Object's implicit bool conversion. For a null or
 				// destroyed object it yields false, and visual scripts read that as "does not
 				// exist."
-				var result = (bool)arg_target;
+				var result = (bool)operand;
 				// Passing the target and one argument references the single-argument call path of
 				// this instantiation.
-				invoker.Invoke(null, arg_target);
+				invoker.Invoke(null, operand);
 			}
 			{
 				invoker.Invoke(null);
@@ -121,14 +121,14 @@ namespace Unity.VisualScripting.Generated.Aot
 		[UnityEngine.Scripting.Preserve]
 		public static void TMPro_TMP_SpriteAsset_op_Implicit()
 		{
-			TMPro.TMP_SpriteAsset arg_target = default(TMPro.TMP_SpriteAsset);
+			TMPro.TMP_SpriteAsset operand = default(TMPro.TMP_SpriteAsset);
 			StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
 			{
 				// A sprite asset is a ScriptableObject rather than a component. It still goes
 				// through the same UnityEngine.Object conversion, so the stub has the same shape
 				// as the component ones.
-				var result = (bool)arg_target;
-				invoker.Invoke(null, arg_target);
+				var result = (bool)operand;
+				invoker.Invoke(null, operand);
 			}
 			{
 				invoker.Invoke(null);
@@ -165,11 +165,11 @@ namespace Unity.VisualScripting.Generated.Aot
 		[UnityEngine.Scripting.Preserve]
 		public static void TMPro_TMP_StyleSheet_op_Implicit()
 		{
-			TMPro.TMP_StyleSheet arg_target = default(TMPro.TMP_StyleSheet);
+			TMPro.TMP_StyleSheet operand = default(TMPro.TMP_StyleSheet);
 			StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
 			{
-				var result = (bool)arg_target;
-				invoker.Invoke(null, arg_target);
+				var result = (bool)operand;
+				invoker.Invoke(null, operand);
 			}
 			{
 				invoker.Invoke(null);
@@ -206,11 +206,11 @@ namespace Unity.VisualScripting.Generated.Aot
 		[UnityEngine.Scripting.Preserve]
 		public static void TMPro_TMP_SubMesh_op_Implicit()
 		{
-			TMPro.TMP_SubMesh arg_target = default(TMPro.TMP_SubMesh);
+			TMPro.TMP_SubMesh operand = default(TMPro.TMP_SubMesh);
 			StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
 			{
-				var result = (bool)arg_target;
-				invoker.Invoke(null, arg_target);
+				var result = (bool)operand;
+				invoker.Invoke(null, operand);
 			}
 			{
 				invoker.Invoke(null);
@@ -247,11 +247,11 @@ namespace Unity.VisualScripting.Generated.Aot
 		[UnityEngine.Scripting.Preserve]
 		public static void TMPro_TMP_SubMeshUI_op_Implicit()
 		{
-			TMPro.TMP_SubMeshUI arg_target = default(TMPro.TMP_SubMeshUI);
+			TMPro.TMP_SubMeshUI operand = default(TMPro.TMP_SubMeshUI);
 			StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
 			{
-				var result = (bool)arg_target;
-				invoker.Invoke(null, arg_target);
+				var result = (bool)operand;
+				invoker.Invoke(null, operand);
 			}
 			{
 				invoker.Invoke(null);
@@ -291,11 +291,11 @@ namespace Unity.VisualScripting.Generated.Aot
 			// TMP_Text is the shared base of the text components. Its stubs stand apart from those
 			// of the derived types, so a script that holds a value typed as TMP_Text can still
 			// resolve the operators.
-			TMPro.TMP_Text arg_target = default(TMPro.TMP_Text);
+			TMPro.TMP_Text operand = default(TMPro.TMP_Text);
 			StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
 			{
-				var result = (bool)arg_target;
-				invoker.Invoke(null, arg_target);
+				var result = (bool)operand;
+				invoker.Invoke(null, operand);
 			}
 			{
 				invoker.Invoke(null);
@@ -332,14 +332,11 @@ namespace Unity.VisualScripting.Generated.Aot
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_UI_Button_op_Implicit()
 		{
-			UnityEngine.UI.Button arg_exists = default(UnityEngine.UI.Button);
+			UnityEngine.UI.Button operand = default(UnityEngine.UI.Button);
 			StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
 			{
-				// The local here is named arg_exists rather than arg_target as in the TMPro stubs.
-				// Only the name differs: the cast and the invoker are the same as in the stubs
-				// above.
-				var result = (bool)arg_exists;
-				invoker.Invoke(null, arg_exists);
+				var result = (bool)operand;
+				invoker.Invoke(null, operand);
 			}
 			{
 				invoker.Invoke(null);
@@ -381,11 +378,11 @@ namespace Unity.VisualScripting.Generated.Aot
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_UI_Dropdown_op_Implicit()
 		{
-			UnityEngine.UI.Dropdown arg_exists = default(UnityEngine.UI.Dropdown);
+			UnityEngine.UI.Dropdown operand = default(UnityEngine.UI.Dropdown);
 			StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
 			{
-				var result = (bool)arg_exists;
-				invoker.Invoke(null, arg_exists);
+				var result = (bool)operand;
+				invoker.Invoke(null, operand);
 			}
 			{
 				invoker.Invoke(null);
@@ -424,11 +421,11 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			// Graphic is abstract, so there is no instance to construct. A typed default is
 			// enough, because the stub only has to name the type.
-			UnityEngine.UI.Graphic arg_exists = default(UnityEngine.UI.Graphic);
+			UnityEngine.UI.Graphic operand = default(UnityEngine.UI.Graphic);
 			StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
 			{
-				var result = (bool)arg_exists;
-				invoker.Invoke(null, arg_exists);
+				var result = (bool)operand;
+				invoker.Invoke(null, operand);
 			}
 			{
 				invoker.Invoke(null);
@@ -468,11 +465,11 @@ namespace Unity.VisualScripting.Generated.Aot
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_UI_GraphicRaycaster_op_Implicit()
 		{
-			UnityEngine.UI.GraphicRaycaster arg_exists = default(UnityEngine.UI.GraphicRaycaster);
+			UnityEngine.UI.GraphicRaycaster operand = default(UnityEngine.UI.GraphicRaycaster);
 			StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
 			{
-				var result = (bool)arg_exists;
-				invoker.Invoke(null, arg_exists);
+				var result = (bool)operand;
+				invoker.Invoke(null, operand);
 			}
 			{
 				invoker.Invoke(null);
@@ -511,11 +508,11 @@ namespace Unity.VisualScripting.Generated.Aot
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_UI_Image_op_Implicit()
 		{
-			UnityEngine.UI.Image arg_exists = default(UnityEngine.UI.Image);
+			UnityEngine.UI.Image operand = default(UnityEngine.UI.Image);
 			StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
 			{
-				var result = (bool)arg_exists;
-				invoker.Invoke(null, arg_exists);
+				var result = (bool)operand;
+				invoker.Invoke(null, operand);
 			}
 			{
 				invoker.Invoke(null);
@@ -552,11 +549,11 @@ namespace Unity.VisualScripting.Generated.Aot
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_UI_InputField_op_Implicit()
 		{
-			UnityEngine.UI.InputField arg_exists = default(UnityEngine.UI.InputField);
+			UnityEngine.UI.InputField operand = default(UnityEngine.UI.InputField);
 			StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
 			{
-				var result = (bool)arg_exists;
-				invoker.Invoke(null, arg_exists);
+				var result = (bool)operand;
+				invoker.Invoke(null, operand);
 			}
 			{
 				invoker.Invoke(null);
@@ -593,11 +590,11 @@ namespace Unity.VisualScripting.Generated.Aot
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_UI_AspectRatioFitter_op_Implicit()
 		{
-			UnityEngine.UI.AspectRatioFitter arg_exists = default(UnityEngine.UI.AspectRatioFitter);
+			UnityEngine.UI.AspectRatioFitter operand = default(UnityEngine.UI.AspectRatioFitter);
 			StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
 			{
-				var result = (bool)arg_exists;
-				invoker.Invoke(null, arg_exists);
+				var result = (bool)operand;
+				invoker.Invoke(null, operand);
 			}
 			{
 				invoker.Invoke(null);
@@ -634,11 +631,11 @@ namespace Unity.VisualScripting.Generated.Aot
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_UI_CanvasScaler_op_Implicit()
 		{
-			UnityEngine.UI.CanvasScaler arg_exists = default(UnityEngine.UI.CanvasScaler);
+			UnityEngine.UI.CanvasScaler operand = default(UnityEngine.UI.CanvasScaler);
 			StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
 			{
-				var result = (bool)arg_exists;
-				invoker.Invoke(null, arg_exists);
+				var result = (bool)operand;
+				invoker.Invoke(null, operand);
 			}
 			{
 				invoker.Invoke(null);
@@ -675,11 +672,11 @@ namespace Unity.VisualScripting.Generated.Aot
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_UI_ContentSizeFitter_op_Implicit()
 		{
-			UnityEngine.UI.ContentSizeFitter arg_exists = default(UnityEngine.UI.ContentSizeFitter);
+			UnityEngine.UI.ContentSizeFitter operand = default(UnityEngine.UI.ContentSizeFitter);
 			StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
 			{
-				var result = (bool)arg_exists;
-				invoker.Invoke(null, arg_exists);
+				var result = (bool)operand;
+				invoker.Invoke(null, operand);
 			}
 			{
 				invoker.Invoke(null);
@@ -716,11 +713,11 @@ namespace Unity.VisualScripting.Generated.Aot
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_UI_GridLayoutGroup_op_Implicit()
 		{
-			UnityEngine.UI.GridLayoutGroup arg_exists = default(UnityEngine.UI.GridLayoutGroup);
+			UnityEngine.UI.GridLayoutGroup operand = default(UnityEngine.UI.GridLayoutGroup);
 			StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
 			{
-				var result = (bool)arg_exists;
-				invoker.Invoke(null, arg_exists);
+				var result = (bool)operand;
+				invoker.Invoke(null, operand);
 			}
 			{
 				invoker.Invoke(null);
@@ -757,11 +754,11 @@ namespace Unity.VisualScripting.Generated.Aot
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_UI_HorizontalLayoutGroup_op_Implicit()
 		{
-			UnityEngine.UI.HorizontalLayoutGroup arg_exists = default(UnityEngine.UI.HorizontalLayoutGroup);
+			UnityEngine.UI.HorizontalLayoutGroup operand = default(UnityEngine.UI.HorizontalLayoutGroup);
 			StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
 			{
-				var result = (bool)arg_exists;
-				invoker.Invoke(null, arg_exists);
+				var result = (bool)operand;
+				invoker.Invoke(null, operand);
 			}
 			{
 				invoker.Invoke(null);
@@ -801,11 +798,11 @@ namespace Unity.VisualScripting.Generated.Aot
 			// HorizontalOrVerticalLayoutGroup is abstract and the base of the horizontal and
 			// vertical groups. Its stubs cover scripts whose values are typed as the base rather
 			// than a concrete group.
-			UnityEngine.UI.HorizontalOrVerticalLayoutGroup arg_exists = default(UnityEngine.UI.HorizontalOrVerticalLayoutGroup);
+			UnityEngine.UI.HorizontalOrVerticalLayoutGroup operand = default(UnityEngine.UI.HorizontalOrVerticalLayoutGroup);
 			StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
 			{
-				var result = (bool)arg_exists;
-				invoker.Invoke(null, arg_exists);
+				var result = (bool)operand;
+				invoker.Invoke(null, operand);
 			}
 			{
 				invoker.Invoke(null);
@@ -842,11 +839,11 @@ namespace Unity.VisualScripting.Generated.Aot
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_UI_LayoutElement_op_Implicit()
 		{
-			UnityEngine.UI.LayoutElement arg_exists = default(UnityEngine.UI.LayoutElement);
+			UnityEngine.UI.LayoutElement operand = default(UnityEngine.UI.LayoutElement);
 			StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
 			{
-				var result = (bool)arg_exists;
-				invoker.Invoke(null, arg_exists);
+				var result = (bool)operand;
+				invoker.Invoke(null, operand);
 			}
 			{
 				invoker.Invoke(null);
